@@ -469,7 +469,7 @@ namespace ASP {
             __ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.ImageUrl = "~/images/close.png";
-            __ctrl.Attributes["Style"] = "height: 40px; width: 40px; height: 30px; width: 30px; position: absolute;\r\n    " +
+            __ctrl.Attributes["Style"] = "height: 30px; width: 30px; position: absolute;\r\n    " +
                 "                    margin-top: 138px; margin-left: 318px;";
             __ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.btn_call_add_popup_Click);
             return __ctrl;
