@@ -20,6 +20,7 @@ namespace InwardEntry.Tests
             Assert.Equal(new[] { "Central Library", "Science Library" }, page.Options("ddllibrary"));
             Assert.Equal(new[] { "Book", "Non Book Material", "Question Bank", "News Paper" }, page.Options("ddltype"));
             Assert.Contains("Title", page.Options("ddlsearch"));
+            Assert.Contains("Date Wise", page.Html);
 
             page.Post("ddlCollege", new { ddlCollege = "2" });
             Assert.Equal(new[] { "Engineering Library" }, page.Options("ddllibrary"));
