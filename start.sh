@@ -25,6 +25,7 @@ http {
     scgi_temp_path $RUN_DIR/scgi;
     server {
         listen 127.0.0.1:$PORT;
+        client_max_body_size 100m;
         root $SITE;
         location / {
             include /etc/nginx/fastcgi_params;

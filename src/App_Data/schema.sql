@@ -23,7 +23,7 @@ CREATE TABLE bookdetails (
     book_type TEXT, budget TEXT, budget_no TEXT, isbn TEXT, call_no TEXT, call_desc TEXT,
     supplier TEXT, bill_no TEXT, bill_date TEXT, rack_no TEXT, shelf_no TEXT, position TEXT,
     pos_place TEXT, currency TEXT, curr_value TEXT, offered TEXT, book_size TEXT, access_date TEXT,
-    price REAL, remarks TEXT, status TEXT, attachment TEXT, language TEXT, copy_no TEXT,
+    price TEXT, remarks TEXT, status TEXT, attachment TEXT, language TEXT, copy_no TEXT,
     sub_title TEXT, vol_title TEXT, vol_no TEXT, vol_price TEXT, keyword1 TEXT, keyword2 TEXT,
     keyword3 TEXT, third_author TEXT, collaborator TEXT, book_series TEXT, series_no TEXT,
     series_accno TEXT, part TEXT, topics TEXT, inward_type TEXT, cover BLOB,

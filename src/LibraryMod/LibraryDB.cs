@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.IO;
@@ -61,5 +62,22 @@ public static class LibraryDB
         using (var connection = Open())
         using (var command = Command(connection, sql, values))
             return command.ExecuteNonQuery();
+    }
+
+    /// <summary>Runs the statement once for each row of values, in one transaction.</summary>
+    public static void ExecuteEach(string sql, IList<object[]> rows)
+    {
+        using (var connection = Open())
+        using (var transaction = connection.BeginTransaction())
+        using (var command = Command(connection, sql, rows[0]))
+        {
+            foreach (object[] values in rows)
+            {
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters[i].Value = values[i] ?? DBNull.Value;
+                command.ExecuteNonQuery();
+            }
+            transaction.Commit();
+        }
     }
 }

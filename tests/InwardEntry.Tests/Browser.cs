@@ -36,10 +36,25 @@ namespace InwardEntry.Tests
         {
             var form = Fields();
             foreach (var change in Pairs(changes))
-                form[Name(change.Key)] = change.Value;
+                if (change.Value == null)
+                    form.Remove(Name(change.Key));
+                else
+                    form[Name(change.Key)] = change.Value;
             form["__EVENTTARGET"] = target == "" || target.Contains("$") ? target : Prefix + target;
             form["__EVENTARGUMENT"] = argument;
             return Read(http.PostAsync(url, new FormUrlEncodedContent(form)).Result);
+        }
+
+        /// <summary>Clicks an image button, sending a file from a file input with the form.</summary>
+        public Browser Upload(string imageButton, string fileInput, byte[] file)
+        {
+            var form = new MultipartFormDataContent();
+            foreach (var field in Fields())
+                form.Add(new StringContent(field.Value), field.Key);
+            form.Add(new StringContent("5"), Name(imageButton) + ".x");
+            form.Add(new StringContent("5"), Name(imageButton) + ".y");
+            form.Add(new ByteArrayContent(file), Name(fileInput), "cover.png");
+            return Read(http.PostAsync(url, form).Result);
         }
 
         /// <summary>Clicks an image button.</summary>
@@ -57,6 +72,11 @@ namespace InwardEntry.Tests
             var values = Pairs(changes).ToDictionary(p => p.Key, p => p.Value);
             values[button] = Attribute(button, "value") ?? "";
             return Post("", values);
+        }
+
+        public bool Checked(string id)
+        {
+            return Regex.IsMatch(Html, "<input[^>]*id=\"" + Id(id) + "\"[^>]*checked=\"checked\"");
         }
 
         public bool Shows(string id)
@@ -150,7 +170,7 @@ namespace InwardEntry.Tests
             if (changes is IDictionary<string, string> dictionary)
                 return dictionary;
             return changes == null ? Enumerable.Empty<KeyValuePair<string, string>>()
-                : changes.GetType().GetProperties().Select(p => new KeyValuePair<string, string>(p.Name, Convert.ToString(p.GetValue(changes))));
+                : changes.GetType().GetProperties().Select(p => new KeyValuePair<string, string>(p.Name, p.GetValue(changes) == null ? null : Convert.ToString(p.GetValue(changes))));
         }
 
         private static string Name(string id)
