@@ -40,7 +40,7 @@ namespace InwardEntry.Tests
                     form.Remove(Name(change.Key));
                 else
                     form[Name(change.Key)] = change.Value;
-            form["__EVENTTARGET"] = target == "" || target.Contains("$") ? target : Prefix + target;
+            form["__EVENTTARGET"] = target == "" ? "" : Name(target);
             form["__EVENTARGUMENT"] = argument;
             return Read(http.PostAsync(url, new FormUrlEncodedContent(form)).Result);
         }
@@ -175,7 +175,7 @@ namespace InwardEntry.Tests
 
         private static string Name(string id)
         {
-            return id.Contains("$") || id.StartsWith("__") ? id : Prefix + id;
+            return id.StartsWith("ctl00$") || id.StartsWith("__") ? id : Prefix + id;
         }
 
         private static string Id(string id)
