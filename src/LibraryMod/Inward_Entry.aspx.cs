@@ -512,6 +512,9 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        conditionalnested(this, false);
+        ScriptManager1.RegisterPostBackControl(btnExcel);
+        ScriptManager1.RegisterPostBackControl(btnprintmaster);
         if (!IsPostBack)
         {
             bindcollege();
@@ -524,6 +527,22 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     }
 
     #region helpers
+
+    /// <summary>
+    /// Makes every UpdatePanel inside another one update only with it or for its own controls. Mono
+    /// lists such a panel among those a partial postback refreshes even when the browser does not
+    /// have it yet (it is inside a pop-up the postback shows), and the browser then drops the update.
+    /// </summary>
+    private static void conditionalnested(Control parent, bool nested)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            var panel = child as UpdatePanel;
+            if (panel != null && nested)
+                panel.UpdateMode = UpdatePanelUpdateMode.Conditional;
+            conditionalnested(child, nested || panel != null);
+        }
+    }
 
     private static void bindarray(ListControl list, string[] values)
     {
@@ -1031,7 +1050,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         rblSingle_Selected(null, null);
         ddl_Rack.SelectedIndex = 0;
         ddl_Rack_SelectedIndexChanged(null, null);
-        imgstudp.ImageUrl = "";
+        imgstudp.Visible = false;
         ViewState["Cover"] = null;
         btn_Delete.Visible = false;
         ViewState["EditAccNo"] = null;
@@ -1060,7 +1079,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         chk_date.Checked = Txtbilldate.Enabled = Txtbilldate.Text != "";
         selectplace(lib, ddl_Rack, ddl_shelf, ddl_posi, ddl_posplace, row, "pos_place");
         if (row["cover"] != DBNull.Value)
-            imgstudp.ImageUrl = "data:image;base64," + Convert.ToBase64String((byte[])row["cover"]);
+            showcover((byte[])row["cover"]);
         btn_Delete.Visible = true;
         ViewState["EditAccNo"] = accno;
         ViewState["SavedAccNos"] = new[] { accno };
@@ -1415,7 +1434,13 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             savecover(image);
         else
             ViewState["Cover"] = image;
+        showcover(image);
+    }
+
+    private void showcover(byte[] image)
+    {
         imgstudp.ImageUrl = "data:image;base64," + Convert.ToBase64String(image);
+        imgstudp.Visible = true;
     }
 
     private void savecover(byte[] image)

@@ -1,7 +1,7 @@
 // Stand-in for the FarPoint web spread the Inward Entry page uses. No registry serves it, so this
 // is the plainest working sheet: it renders its first sheet as a table (column headers, cells and
 // their back colours), keeps every sheet in view state across postbacks, and raises CellClick
-// with the clicked row and column when a cell is clicked.
+// with the clicked row and column when a cell is clicked (a full postback).
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
@@ -64,6 +64,15 @@ namespace FarPoint.Web.Spread
         public SheetViewCollection Sheets { get; } = new SheetViewCollection();
 
         public event SpreadCommandEventHandler CellClick;
+
+        /// <summary>A cell click posts the whole page back, also from inside an UpdatePanel.</summary>
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            ScriptManager manager = ScriptManager.GetCurrent(Page);
+            if (manager != null)
+                manager.RegisterPostBackControl(this);
+        }
 
         protected override object SaveViewState()
         {
