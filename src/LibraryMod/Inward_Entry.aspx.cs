@@ -521,8 +521,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             bindlibrary();
             bindarray(ddltype, InwardTypes);
             bindsearchby();
-            txtfromdate.Text = DateTime.Now.ToString("dd/MM/yyyy");
-            txttodate.Text = txtfromdate.Text;
+            txtfromdate.Text = txttodate.Text = today();
         }
     }
 
@@ -666,6 +665,69 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         return Convert.ToInt32(LibraryDB.Scalar("SELECT count(*) FROM " + table + " WHERE lib_code = @p0 AND " + column + " = @p1", lib, value)) > 0;
     }
 
+    /// <summary>
+    /// The numbers a save takes: the form's, or with a count of copies that many consecutive
+    /// numbers from it. Null, after saying why, when they are not numbers or one is used by a
+    /// record other than the one being edited.
+    /// </summary>
+    private List<string> numbers(string table, string column, string lib, string first, string editing, string copies)
+    {
+        var taken = new List<string> { first };
+        if (editing == null && copies != null)
+        {
+            long start;
+            int count;
+            if (!long.TryParse(first, out start) || !int.TryParse(copies, out count) || count < 1)
+            {
+                alert("Enter a numeric Access No and the number of copies");
+                return null;
+            }
+            for (int i = 1; i < count; i++)
+                taken.Add((start + i).ToString());
+        }
+        foreach (string number in taken)
+            if (number != editing && exists(table, column, lib, number))
+            {
+                alert((column == "sno" ? "S.No " : "Access No ") + number + " already exists");
+                return null;
+            }
+        return taken;
+    }
+
+    /// <summary>
+    /// Saves the fields' values and the other values given: changes the record being edited (its
+    /// number included), else adds a record for each number.
+    /// </summary>
+    private static void saverows(string table, string column, string lib, string editing, List<string> numbers, Dictionary<string, Control> fields, Dictionary<string, object> more)
+    {
+        var columns = new List<string>(fields.Keys);
+        columns.AddRange(more.Keys);
+        var values = new List<object> { lib, numbers[0] };
+        foreach (Control field in fields.Values)
+            values.Add(valueof(field));
+        values.AddRange(more.Values);
+        string names = "lib_code, " + column, marks = "@p0, @p1", set = column + " = @p1";
+        for (int i = 0; i < columns.Count; i++)
+        {
+            names += ", " + columns[i];
+            marks += ", @p" + (i + 2);
+            set += ", " + columns[i] + " = @p" + (i + 2);
+        }
+        if (editing != null)
+        {
+            values.Add(editing);
+            LibraryDB.Execute("UPDATE " + table + " SET " + set + " WHERE lib_code = @p0 AND " + column + " = @p" + (values.Count - 1), values.ToArray());
+            return;
+        }
+        var rows = new List<object[]>();
+        foreach (string number in numbers)
+        {
+            values[1] = number;
+            rows.Add(values.ToArray());
+        }
+        LibraryDB.ExecuteEach("INSERT INTO " + table + " (" + names + ") VALUES (" + marks + ")", rows);
+    }
+
     /// <summary>Shows the + and - buttons of a list, as the page's frelig scripts do on the client.</summary>
     private static void showbuttons(WebControl plus, WebControl minus)
     {
@@ -784,7 +846,6 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             values.Add(todb(txtfromdate.Text));
             values.Add(todb(txttodate.Text));
         }
-        string filter = " AND " + field.Column + " = @p" + values.Count;
         if (field.Input == SearchInput.Text)
         {
             sql += " AND " + field.Column + " LIKE @p" + values.Count;
@@ -792,7 +853,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         }
         else if (field.Input == SearchInput.Title || field.Input == SearchInput.Change || field.Input == SearchInput.Book)
         {
-            sql += filter;
+            sql += " AND " + field.Column + " = @p" + values.Count;
             values.Add((field.Input == SearchInput.Title ? ddlsearch_title : field.Input == SearchInput.Change ? ddlsearchchange : ddlsearcbook).SelectedValue);
         }
         else if (field.Input == SearchInput.Between && chkbetween.Checked)
@@ -1285,61 +1346,17 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
                 alert("Please fill all the mandatory fields");
                 return;
             }
-        var accnos = new List<string> { txt_accno.Text.Trim() };
-        if (editing == null && rblMultiple.Checked)
-        {
-            long first;
-            int copies;
-            if (!long.TryParse(accnos[0], out first) || !int.TryParse(TxtMultiple.Text, out copies) || copies < 1)
-            {
-                alert("Enter a numeric Access No and the number of copies");
-                return;
-            }
-            for (int i = 1; i < copies; i++)
-                accnos.Add((first + i).ToString());
-        }
-        foreach (string accno in accnos)
-            if (accno != editing && exists("bookdetails", "acc_no", lib, accno))
-            {
-                alert("Access No " + accno + " already exists");
-                return;
-            }
+        List<string> accnos = numbers("bookdetails", "acc_no", lib, txt_accno.Text.Trim(), editing, rblMultiple.Checked ? TxtMultiple.Text : null);
+        if (accnos == null)
+            return;
         var fields = bookfields();
         foreach (var detail in detailfields())
             fields.Add(detail.Key, detail.Value);
-        var columns = new List<string>(fields.Keys) { "ref_book", "access_date", "bill_date", "rack_no", "shelf_no", "position", "pos_place" };
-        var values = new List<object>();
-        foreach (Control field in fields.Values)
-            values.Add(valueof(field));
-        values.AddRange(new object[] { rbl_yes.Checked ? "Yes" : "No", todb(txt_date_acc.Text), chk_date.Checked ? todb(Txtbilldate.Text) : "",
-            ddl_Rack.SelectedValue, ddl_shelf.SelectedValue, ddl_posi.SelectedValue, ddl_posplace.SelectedValue });
-        if (editing != null)
+        saverows("bookdetails", "acc_no", lib, editing, accnos, fields, new Dictionary<string, object>
         {
-            string set = "acc_no = @p" + (values.Count + 2);
-            for (int i = 0; i < columns.Count; i++)
-                set += ", " + columns[i] + " = @p" + (i + 2);
-            var parameters = new List<object> { lib, editing };
-            parameters.AddRange(values);
-            parameters.Add(accnos[0]);
-            LibraryDB.Execute("UPDATE bookdetails SET " + set + " WHERE lib_code = @p0 AND acc_no = @p1", parameters.ToArray());
-        }
-        else
-        {
-            string names = "lib_code, acc_no", marks = "@p0, @p1";
-            for (int i = 0; i < columns.Count; i++)
-            {
-                names += ", " + columns[i];
-                marks += ", @p" + (i + 2);
-            }
-            var rows = new List<object[]>();
-            foreach (string accno in accnos)
-            {
-                var row = new List<object> { lib, accno };
-                row.AddRange(values);
-                rows.Add(row.ToArray());
-            }
-            LibraryDB.ExecuteEach("INSERT INTO bookdetails (" + names + ") VALUES (" + marks + ")", rows);
-        }
+            { "ref_book", rbl_yes.Checked ? "Yes" : "No" }, { "access_date", todb(txt_date_acc.Text) }, { "bill_date", chk_date.Checked ? todb(Txtbilldate.Text) : "" },
+            { "rack_no", ddl_Rack.SelectedValue }, { "shelf_no", ddl_shelf.SelectedValue }, { "position", ddl_posi.SelectedValue }, { "pos_place", ddl_posplace.SelectedValue },
+        });
         ViewState["EditAccNo"] = accnos[0];
         ViewState["SavedAccNos"] = accnos.ToArray();
         if (ViewState["Cover"] != null)
@@ -1888,65 +1905,20 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected void btn_save_Non_book_Click(object sender, ImageClickEventArgs e)
     {
         string lib = ddl_Library.SelectedValue, editing = (string)ViewState["EditNonBook"];
-        var numbers = new List<string> { txacc.Text.Trim() };
-        if (numbers[0] == "" || ddl_mat.SelectedValue == "")
+        if (txacc.Text.Trim() == "" || ddl_mat.SelectedValue == "")
         {
             alert("Please fill all the mandatory fields");
             return;
         }
-        if (editing == null && rbl_non_mul.Checked)
-        {
-            long first;
-            int copies;
-            if (!long.TryParse(numbers[0], out first) || !int.TryParse(txcopy.Text, out copies) || copies < 1)
-            {
-                alert("Enter a numeric Access No and the number of copies");
-                return;
-            }
-            for (int i = 1; i < copies; i++)
-                numbers.Add((first + i).ToString());
-        }
-        foreach (string number in numbers)
-            if (number != editing && exists("nonbookmat", "nonbook_no", lib, number))
-            {
-                alert("Access No " + number + " already exists");
-                return;
-            }
-        var columns = new List<string>(nonbookfields().Keys) { "access_date", "content" };
-        var values = new List<object>();
-        foreach (Control field in nonbookfields().Values)
-            values.Add(valueof(field));
-        values.Add(todb(txDate_Acc.Text));
-        values.Add(textarea_contentpart.Value);
-        if (editing != null)
-        {
-            string set = "nonbook_no = @p" + (values.Count + 2);
-            for (int i = 0; i < columns.Count; i++)
-                set += ", " + columns[i] + " = @p" + (i + 2);
-            var parameters = new List<object> { lib, editing };
-            parameters.AddRange(values);
-            parameters.Add(numbers[0]);
-            LibraryDB.Execute("UPDATE nonbookmat SET " + set + " WHERE lib_code = @p0 AND nonbook_no = @p1", parameters.ToArray());
-            ViewState["EditNonBook"] = numbers[0];
-        }
-        else
-        {
-            string names = "lib_code, nonbook_no", marks = "@p0, @p1";
-            for (int i = 0; i < columns.Count; i++)
-            {
-                names += ", " + columns[i];
-                marks += ", @p" + (i + 2);
-            }
-            var rows = new List<object[]>();
-            foreach (string number in numbers)
-            {
-                var row = new List<object> { lib, number };
-                row.AddRange(values);
-                rows.Add(row.ToArray());
-            }
-            LibraryDB.ExecuteEach("INSERT INTO nonbookmat (" + names + ") VALUES (" + marks + ")", rows);
+        List<string> saved = numbers("nonbookmat", "nonbook_no", lib, txacc.Text.Trim(), editing, rbl_non_mul.Checked ? txcopy.Text : null);
+        if (saved == null)
+            return;
+        saverows("nonbookmat", "nonbook_no", lib, editing, saved, nonbookfields(),
+            new Dictionary<string, object> { { "access_date", todb(txDate_Acc.Text) }, { "content", textarea_contentpart.Value } });
+        if (editing == null)
             bindnonbookform();
-        }
+        else
+            ViewState["EditNonBook"] = saved[0];
         alert("Saved successfully");
     }
 
@@ -2093,33 +2065,12 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     }
 
     /// <summary>Saves a record numbered by its S.No, or the changes of the one being edited; a S.No in use is refused.</summary>
-    private bool saverecord(string table, string lib, string sno, string editing, Dictionary<string, Control> fields, params KeyValuePair<string, object>[] more)
+    private bool saverecord(string table, string lib, string sno, string editing, Dictionary<string, Control> fields, Dictionary<string, object> more = null)
     {
-        if (sno != editing && exists(table, "sno", lib, sno))
-        {
-            alert("S.No " + sno + " already exists");
-            return false;
-        }
-        var values = new List<object> { lib, sno };
-        string names = "lib_code, sno", marks = "@p0, @p1";
-        foreach (var field in fields)
-        {
-            names += ", " + field.Key;
-            marks += ", @p" + values.Count;
-            values.Add(valueof(field.Value));
-        }
-        foreach (var field in more)
-        {
-            names += ", " + field.Key;
-            marks += ", @p" + values.Count;
-            values.Add(field.Value);
-        }
-        if (editing != null)
-        {
-            LibraryDB.Execute("DELETE FROM " + table + " WHERE lib_code = @p0 AND sno = @p1", lib, editing);
-        }
-        LibraryDB.Execute("INSERT INTO " + table + " (" + names + ") VALUES (" + marks + ")", values.ToArray());
-        return true;
+        List<string> saved = numbers(table, "sno", lib, sno, editing, null);
+        if (saved != null)
+            saverows(table, "sno", lib, editing, saved, fields, more ?? new Dictionary<string, object>());
+        return saved != null;
     }
 
     private void openquestionbank(string lib)
@@ -2263,7 +2214,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     private bool savenews()
     {
         return saverecord("newspaper", ddllibrary1.SelectedValue, TextBox1.Text.Trim(), (string)ViewState["EditNews"], newsfields(),
-            new KeyValuePair<string, object>("news_date", todb(TextBox4.Text)));
+            new Dictionary<string, object> { { "news_date", todb(TextBox4.Text) } });
     }
 
     protected void btnnewssave_Click(object sender, ImageClickEventArgs e)
