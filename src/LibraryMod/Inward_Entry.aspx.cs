@@ -20,10 +20,10 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected CheckBox chkredate;
     protected UpdatePanel UpdatePanel2;
     protected TextBox txtfromdate;
-    protected AjaxControlToolkit.CalendarExtender calendetextenfordatext;
+    protected CalendarExtender calendetextenfordatext;
     protected UpdatePanel UpdatePanel3;
     protected TextBox txttodate;
-    protected AjaxControlToolkit.CalendarExtender CalendarExtender1;
+    protected CalendarExtender CalendarExtender1;
     protected Label lbltype;
     protected UpdatePanel UpdatePanel4;
     protected DropDownList ddltype;
@@ -73,7 +73,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected RadioButton rblSingle;
     protected RadioButton rblMultiple;
     protected TextBox TxtMultiple;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender11;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender11;
     protected TextBox txt_publisyear;
     protected TextBox txt_copy;
     protected Label lblnonbook;
@@ -99,27 +99,27 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected DropDownList ddl_CallNo;
     protected Button btn_min_callno;
     protected TextBox txt_title;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender3;
+    protected AutoCompleteExtender AutoCompleteExtender3;
     protected DropDownList ddl_title_lan;
     protected DropDownList ddlsupp;
     protected TextBox txt_depart;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender1;
+    protected AutoCompleteExtender AutoCompleteExtender1;
     protected TextBox txt_billno;
     protected CheckBox chk_date;
     protected TextBox Txtbilldate;
-    protected AjaxControlToolkit.CalendarExtender CalendarExtender4;
+    protected CalendarExtender CalendarExtender4;
     protected TextBox txt_author;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender2;
+    protected AutoCompleteExtender AutoCompleteExtender2;
     protected DropDownList ddl_Author_lan;
     protected DropDownList ddl_Rack;
     protected TextBox Txt_SedAuthor;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender4;
+    protected AutoCompleteExtender AutoCompleteExtender4;
     protected DropDownList ddl_shelf;
     protected TextBox Txt_pub;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender5;
+    protected AutoCompleteExtender AutoCompleteExtender5;
     protected DropDownList ddl_posi;
     protected TextBox Txt_sub;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender6;
+    protected AutoCompleteExtender AutoCompleteExtender6;
     protected DropDownList ddl_posplace;
     protected Button Btncurrency;
     protected DropDownList ddl_curren;
@@ -128,7 +128,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected TextBox txt_curval;
     protected TextBox txt_Offer;
     protected TextBox txt_date_acc;
-    protected AjaxControlToolkit.CalendarExtender CalendarExtender2;
+    protected CalendarExtender CalendarExtender2;
     protected TextBox txt_Price;
     protected TextBox txt_remarks;
     protected TextBox Txt_edit;
@@ -180,7 +180,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected TextBox txtyear;
     protected TextBox txpublish;
     protected TextBox txDate_Acc;
-    protected AjaxControlToolkit.CalendarExtender CalendarExtender3;
+    protected CalendarExtender CalendarExtender3;
     protected Button btn_pl_currn;
     protected DropDownList ddcurrency;
     protected Button btn_min_currn;
@@ -202,27 +202,27 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected TextBox txsubtitle;
     protected TextBox txvolti;
     protected TextBox txvo;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender56;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender56;
     protected TextBox txvolpr;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender2;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender2;
     protected TextBox txkey1;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender3;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender3;
     protected TextBox txkey2;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender5;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender5;
     protected TextBox txkey3;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender6;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender6;
     protected Button btn_pls_Thrid;
     protected DropDownList ddl_thridAuthor;
     protected Button btn_min_Thrid;
     protected TextBox txcoll;
     protected TextBox txtbose;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender7;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender7;
     protected TextBox txtboselect;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender8;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender8;
     protected TextBox txtboacc;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender9;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender9;
     protected TextBox txtpart;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender10;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender10;
     protected TextBox txttopics;
     protected DropDownList ddl_inward_type;
     protected UpdatePanel UpAddDet;
@@ -237,12 +237,12 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected TextBox txtQusPaper;
     protected TextBox txtQueTitle;
     protected TextBox txtQusDept;
-    protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender7;
+    protected AutoCompleteExtender AutoCompleteExtender7;
     protected TextBox txpagename;
     protected TextBox Text_sem;
     protected TextBox Text_mon;
     protected TextBox Text_year;
-    protected AjaxControlToolkit.FilteredTextBoxExtender ftext_mno;
+    protected FilteredTextBoxExtender ftext_mno;
     protected TextBox txtQusRegu;
     protected TextBox txtQusAffUni;
     protected DropDownList ddlrack;
@@ -294,7 +294,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected Label Label8;
     protected Label Label9;
     protected Label Label10;
-    protected FarPoint.Web.Spread.FpSpread RackFpSpread;
+    protected FpSpread RackFpSpread;
     protected HtmlGenericControl rptprint;
     protected Label lblvalidation1;
     protected Label lblrptname;
@@ -367,7 +367,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected HtmlGenericControl panel_addgroup;
     protected Label lbl_addgroup;
     protected TextBox txt_addgroup;
-    protected AjaxControlToolkit.FilteredTextBoxExtender Filteredtxt_amount;
+    protected FilteredTextBoxExtender Filteredtxt_amount;
     protected ImageButton btn_addgroup1;
     protected ImageButton btn_exitgroup1;
     protected Label lblerror;
@@ -405,7 +405,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected HtmlGenericControl Divfspreadstatus;
     protected ImageButton ImageButton8;
     protected HtmlGenericControl Fieldset8;
-    protected FarPoint.Web.Spread.FpSpread FpSpread3;
+    protected FpSpread FpSpread3;
     protected ImageButton Buttonexit;
     protected UpdatePanel UpdatePanel19;
     protected HtmlGenericControl alertpopwindow;
@@ -413,33 +413,33 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected Label lblalerterr;
     protected ImageButton btnerrclose;
     protected UpdateProgress UpdateProgress1;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender1;
+    protected ModalPopupExtender ModalPopupExtender1;
     protected UpdateProgress UpdateProgress2;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender2;
+    protected ModalPopupExtender ModalPopupExtender2;
     protected UpdateProgress UpdateProgress3;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender3;
+    protected ModalPopupExtender ModalPopupExtender3;
     protected UpdateProgress UpdateProgress4;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender4;
+    protected ModalPopupExtender ModalPopupExtender4;
     protected UpdateProgress UpdateProgress5;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender5;
+    protected ModalPopupExtender ModalPopupExtender5;
     protected UpdateProgress UpdateProgress6;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender6;
+    protected ModalPopupExtender ModalPopupExtender6;
     protected UpdateProgress UpdateProgress7;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender7;
+    protected ModalPopupExtender ModalPopupExtender7;
     protected UpdateProgress UpdateProgress8;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender8;
+    protected ModalPopupExtender ModalPopupExtender8;
     protected UpdateProgress UpdateProgress9;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender9;
+    protected ModalPopupExtender ModalPopupExtender9;
     protected UpdateProgress UpdateProgress10;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender10;
+    protected ModalPopupExtender ModalPopupExtender10;
     protected UpdateProgress UpdateProgress11;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender11;
+    protected ModalPopupExtender ModalPopupExtender11;
     protected UpdateProgress UpdateProgress12;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender12;
+    protected ModalPopupExtender ModalPopupExtender12;
     protected UpdateProgress UpdateProgress13;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender13;
+    protected ModalPopupExtender ModalPopupExtender13;
     protected UpdateProgress UpdateProgress14;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender14;
+    protected ModalPopupExtender ModalPopupExtender14;
 
 
     private static readonly string[] InwardTypes = { "Book", "Non Book Material", "Question Bank", "News Paper" };
@@ -550,10 +550,12 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             list.Items.Add(value);
     }
 
-    /// <summary>Fills a list from a table whose first column is the text and last the value.</summary>
-    private static void bindlist(ListControl list, DataTable table)
+    /// <summary>Fills a list from a table whose first column is the text and last the value, after an empty choice if asked.</summary>
+    private static void bindlist(ListControl list, DataTable table, bool blank = false)
     {
         list.Items.Clear();
+        if (blank)
+            list.Items.Add("");
         foreach (DataRow row in table.Rows)
             list.Items.Add(new ListItem(Convert.ToString(row[0]), Convert.ToString(row[table.Columns.Count - 1])));
     }
@@ -620,26 +622,22 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     private static void bindracks(DropDownList list, string lib)
     {
-        bindlist(list, LibraryDB.Select("SELECT rack_no FROM rack_master WHERE lib_code = @p0 ORDER BY rack_no", lib));
-        list.Items.Insert(0, "");
+        bindlist(list, LibraryDB.Select("SELECT rack_no FROM rack_master WHERE lib_code = @p0 ORDER BY rack_no", lib), true);
     }
 
     private static void bindshelves(DropDownList list, string lib, string rack)
     {
-        bindlist(list, LibraryDB.Select("SELECT shelf_no FROM shelf_master WHERE lib_code = @p0 AND rack_no = @p1 ORDER BY shelf_no", lib, rack));
-        list.Items.Insert(0, "");
+        bindlist(list, LibraryDB.Select("SELECT shelf_no FROM shelf_master WHERE lib_code = @p0 AND rack_no = @p1 ORDER BY shelf_no", lib, rack), true);
     }
 
     private static void bindpositions(DropDownList list, string lib, string rack, string shelf)
     {
-        bindlist(list, LibraryDB.Select("SELECT DISTINCT position FROM shelf_position WHERE lib_code = @p0 AND rack_no = @p1 AND shelf_no = @p2 ORDER BY position", lib, rack, shelf));
-        list.Items.Insert(0, "");
+        bindlist(list, LibraryDB.Select("SELECT DISTINCT position FROM shelf_position WHERE lib_code = @p0 AND rack_no = @p1 AND shelf_no = @p2 ORDER BY position", lib, rack, shelf), true);
     }
 
     private static void bindplaces(DropDownList list, string lib, string rack, string shelf, string position)
     {
-        bindlist(list, LibraryDB.Select("SELECT place FROM shelf_position WHERE lib_code = @p0 AND rack_no = @p1 AND shelf_no = @p2 AND position = @p3 ORDER BY place", lib, rack, shelf, position));
-        list.Items.Insert(0, "");
+        bindlist(list, LibraryDB.Select("SELECT place FROM shelf_position WHERE lib_code = @p0 AND rack_no = @p1 AND shelf_no = @p2 AND position = @p3 ORDER BY place", lib, rack, shelf, position), true);
     }
 
     /// <summary>Selects a saved place in the rack, shelf, position and place lists, refilling each for the one before.</summary>
@@ -1091,8 +1089,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         binddescription(lib);
         foreach (string criteria in new[] { "Publishing Place", "Category", "Book Type", "Budget", "Call No", "Currency", "Status", "Attachment", "Language", "Third Author" })
             bindlookup(criteria);
-        bindlist(ddlsupp, LibraryDB.Select("SELECT supplier_name FROM supplier ORDER BY supplier_name"));
-        ddlsupp.Items.Insert(0, "");
+        bindlist(ddlsupp, LibraryDB.Select("SELECT supplier_name FROM supplier ORDER BY supplier_name"), true);
         bindracks(ddl_Rack, lib);
         ddl_Rack_SelectedIndexChanged(null, null);
     }
@@ -1547,8 +1544,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         foreach (DropDownList list in lookuplists(criteria))
         {
             string selected = list.SelectedValue;
-            bindlist(list, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", listlibrary(list), criteria));
-            list.Items.Insert(0, "");
+            bindlist(list, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", listlibrary(list), criteria), true);
             select(list, selected);
         }
     }
@@ -1651,8 +1647,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     private void binddescription(string lib)
     {
         string selected = ddl_Description.SelectedValue;
-        bindlist(ddl_Description, LibraryDB.Select("SELECT call_no || ' - ' || IFNULL(call_desc, ''), call_no FROM callno WHERE lib_code = @p0 ORDER BY call_no", lib));
-        ddl_Description.Items.Insert(0, "");
+        bindlist(ddl_Description, LibraryDB.Select("SELECT call_no || ' - ' || IFNULL(call_desc, ''), call_no FROM callno WHERE lib_code = @p0 ORDER BY call_no", lib), true);
         select(ddl_Description, selected);
     }
 
@@ -1826,8 +1821,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     {
         foreach (string criteria in new[] { "Material", "Budget", "Currency", "Status" })
             bindlookup(criteria);
-        bindlist(ddDepart, LibraryDB.Select("SELECT dept_name FROM department WHERE college_code = @p0 ORDER BY dept_name", ddlCollege.SelectedValue));
-        ddDepart.Items.Insert(0, "");
+        bindlist(ddDepart, LibraryDB.Select("SELECT dept_name FROM department WHERE college_code = @p0 ORDER BY dept_name", ddlCollege.SelectedValue), true);
         bindarray(ddl_monYear, Months);
         clearfields(nonbookfields());
         txacc.Text = nextnumber("nonbookmat", "nonbook_no", ddl_Library.SelectedValue).ToString();
