@@ -767,7 +767,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         return Inward[ddltype.SelectedValue].Fields[Math.Max(ddlsearch.SelectedIndex, 0)];
     }
 
-    /// <summary>Shows the one input the chosen search field asks for, filled with its values.</summary>
+    /// <summary>Shows the one input the chosen search field asks for, filled with its values (an empty choice first, so choosing any runs the search).</summary>
     protected void ddlSearchby_SelectedIndexChanged(object sender, EventArgs e)
     {
         SearchField field = searchfield();
@@ -782,9 +782,9 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         Txtbet1.Visible = Txtbet2.Visible = false;
         if (field.Input == SearchInput.Title || field.Input == SearchInput.Change)
             bindlist(field.Input == SearchInput.Title ? ddlsearch_title : ddlsearchchange,
-                LibraryDB.Select("SELECT DISTINCT " + field.Column + " FROM " + type.Table + " WHERE lib_code = @p0 AND IFNULL(" + field.Column + ", '') <> '' ORDER BY 1", ddllibrary.SelectedValue));
+                LibraryDB.Select("SELECT DISTINCT " + field.Column + " FROM " + type.Table + " WHERE lib_code = @p0 AND IFNULL(" + field.Column + ", '') <> '' ORDER BY 1", ddllibrary.SelectedValue), true);
         if (field.Input == SearchInput.Book)
-            bindlist(ddlsearcbook, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", ddllibrary.SelectedValue, field.Caption));
+            bindlist(ddlsearcbook, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", ddllibrary.SelectedValue, field.Caption), true);
     }
 
     protected void ddlsearch_title_SelectedIndexChanged(object sender, EventArgs e)
