@@ -899,10 +899,16 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         bindgrid();
     }
 
+    /// <summary>Whether the row is the first of the first page, which holds the column names.</summary>
+    private bool namesrow(GridViewRow row)
+    {
+        return grdInward.PageIndex == 0 && row.RowIndex == 0;
+    }
+
     /// <summary>The first row holds the column names: it looks like a header and has no check box.</summary>
     protected void grdInward_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        if (e.Row.RowType == DataControlRowType.DataRow && e.Row.DataItemIndex == 0)
+        if (e.Row.RowType == DataControlRowType.DataRow && namesrow(e.Row))
         {
             e.Row.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             e.Row.Font.Bold = true;
@@ -922,7 +928,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     protected void SelectedIndexChanged(object sender, EventArgs e)
     {
         GridViewRow row = grdInward.SelectedRow;
-        if (row.DataItemIndex == 0)
+        if (namesrow(row))
             return;
         string key = Server.HtmlDecode(row.Cells[2].Text);
         string type = Convert.ToString(ViewState["GridType"]);
@@ -941,7 +947,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     {
         var keys = new List<string>();
         foreach (GridViewRow row in grdInward.Rows)
-            if (row.DataItemIndex > 0 && ((CheckBox)row.FindControl("selectchk")).Checked)
+            if (!namesrow(row) && ((CheckBox)row.FindControl("selectchk")).Checked)
                 keys.Add(Server.HtmlDecode(row.Cells[2].Text));
         return keys;
     }
