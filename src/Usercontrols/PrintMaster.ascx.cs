@@ -13,16 +13,23 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
     protected Label lbldate;
     protected Table tblprint;
 
-    public void loadspreaddetails(SheetView sheet, string college, string reportName)
+    /// <summary>Shows the view with its heading and an empty table.</summary>
+    protected void header(string college, string reportName)
     {
         lblcollege.Text = college;
         lblreport.Text = reportName;
         lbldate.Text = DateTime.Now.ToString("dd/MM/yyyy");
         tblprint.Rows.Clear();
-        var header = new TableRow();
+        Visible = true;
+    }
+
+    public void loadspreaddetails(SheetView sheet, string college, string reportName)
+    {
+        header(college, reportName);
+        var names = new TableRow();
         for (int c = 0; c < sheet.ColumnCount; c++)
-            header.Cells.Add(new TableHeaderCell { Text = sheet.ColumnHeader.Cells[0, c].Text });
-        tblprint.Rows.Add(header);
+            names.Cells.Add(new TableHeaderCell { Text = sheet.ColumnHeader.Cells[0, c].Text });
+        tblprint.Rows.Add(names);
         for (int r = 0; r < sheet.RowCount; r++)
         {
             var row = new TableRow();
@@ -30,6 +37,5 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
                 row.Cells.Add(new TableCell { Text = sheet.Cells[r, c].Text, BackColor = sheet.Cells[r, c].BackColor });
             tblprint.Rows.Add(row);
         }
-        Visible = true;
     }
 }
