@@ -14,6 +14,7 @@ using Mono.Data.Sqlite;
 public static class LibraryDB
 {
     private static readonly object createLock = new object();
+    private static bool created;
 
     private static SqliteConnection Open()
     {
@@ -21,12 +22,14 @@ public static class LibraryDB
         connection.Open();
         lock (createLock)
         {
-            using (var count = new SqliteCommand("SELECT count(*) FROM sqlite_master", connection))
-            {
-                if (Convert.ToInt32(count.ExecuteScalar()) == 0)
-                    using (var schema = new SqliteCommand(File.ReadAllText(HostingEnvironment.MapPath("~/App_Data/schema.sql")), connection))
-                        schema.ExecuteNonQuery();
-            }
+            if (!created)
+                using (var count = new SqliteCommand("SELECT count(*) FROM sqlite_master", connection))
+                {
+                    if (Convert.ToInt32(count.ExecuteScalar()) == 0)
+                        using (var schema = new SqliteCommand(File.ReadAllText(HostingEnvironment.MapPath("~/App_Data/schema.sql")), connection))
+                            schema.ExecuteNonQuery();
+                    created = true;
+                }
         }
         return connection;
     }
