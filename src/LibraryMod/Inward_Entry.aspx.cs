@@ -515,6 +515,9 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         conditionalnested(this, false);
         ScriptManager1.RegisterPostBackControl(btnExcel);
         ScriptManager1.RegisterPostBackControl(btnprintmaster);
+        Printcontrol.Visible = Printcontrolhed2.Visible = false;
+        lblvalidation1.Visible &= txtexcelname.Text.Trim() == "";
+        lblvalidation2.Visible &= txtexcelname1.Text.Trim() == "";
         if (!IsPostBack)
         {
             bindcollege();
@@ -671,18 +674,15 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     private List<string> numbers(string table, string column, string lib, string first, string editing, string copies)
     {
         var taken = new List<string> { first };
-        if (editing == null && copies != null)
+        long start;
+        int count = 1;
+        if (!long.TryParse(first, out start) || editing == null && copies != null && (!int.TryParse(copies, out count) || count < 1))
         {
-            long start;
-            int count;
-            if (!long.TryParse(first, out start) || !int.TryParse(copies, out count) || count < 1)
-            {
-                alert("Enter a numeric Access No and the number of copies");
-                return null;
-            }
-            for (int i = 1; i < count; i++)
-                taken.Add((start + i).ToString());
+            alert("Enter a numeric Access No and the number of copies");
+            return null;
         }
+        for (int i = 1; i < count; i++)
+            taken.Add((start + i).ToString());
         foreach (string number in taken)
             if (number != editing && exists(table, column, lib, number))
             {

@@ -138,6 +138,7 @@ namespace InwardEntry.Tests
             page.Post("grdInward", null, "Select$" + rows.RowOf(3, title)).Upload("BtnsaveStud", "fulstudp", image);
             string shown = "data:image;base64," + Convert.ToBase64String(image);
             Assert.Contains(shown, page.Html);
+            Assert.Matches("<div style=\"position: relative[^>]*>\\s*<img id=\"ctl00_MainContent_imgstudp\"", page.Html);
 
             page.Click("btn_Exit").Search("Book");
             page.Post("grdInward", null, "Select$" + page.Rows("grdInward").RowOf(3, title));

@@ -26,6 +26,8 @@ namespace InwardEntry.Tests
             var page = EntryType("Question Bank");
             Assert.True(page.Shows("Div_Question_Bank_popup"));
             int sno = int.Parse(page.Value("txtSNo"));
+            Assert.Equal("Enter a numeric Access No and the number of copies", page.Click("btnquessave1", new { txtSNo = "abc" }).Text("lblalerterr"));
+            page.Click("btnerrclose", new { txtSNo = sno });
             page.Post("ddlrack", new { ddlrack = "R2" }).Post("ddlself", new { ddlself = "S1" }).Post("ddlposition", new { ddlposition = "1" });
             var fields = new { txtQusPaper = "PH201", txtQueTitle = title, txtQusDept = "Physics", txpagename = "4", Text_sem = "3", Text_mon = "November",
                 Text_year = "2025", txtQusRegu = "R2021", txtQusAffUni = "Anna University", ddlplacepos = "Right" };

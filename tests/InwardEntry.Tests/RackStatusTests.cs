@@ -62,10 +62,12 @@ namespace InwardEntry.Tests
             Assert.True(page.Shows("lblvalidation1"));
 
             page.Click("btnprintmaster", new { txtexcelname = "Rack R1" });
+            Assert.False(page.Shows("lblvalidation1"));
             Assert.Equal("Rack R1", page.Text("Printcontrol_lblreport"));
             Assert.Equal(page.Rows("RackFpSpread"), page.Rows("Printcontrol_tblprint"));
+            Assert.False(page.Click("btn_sts_Rack_Go").Shows("Printcontrol_tblprint"));
 
-            page.Click("btnExcel", new { txtexcelname = "Rack R1" });
+            page.Click("btnExcel");
             Assert.Equal("Rack R1.xls", page.Response.Content.Headers.ContentDisposition.FileName.Trim('"'));
             Assert.Contains("<tr><td>S2</td><td>2</td><td>2</td><td>Book</td></tr>", page.Html);
         }

@@ -74,8 +74,9 @@ namespace InwardEntry.Tests
             Assert.False(page.Shows("lblvalidation2"));
             page.Click("btnExcel1");
             Assert.True(page.Shows("lblvalidation2"));
+            Assert.False(page.Click("btnprintmaster1", new { txtexcelname1 = "Inward " + token }).Shows("lblvalidation2"));
 
-            page.Click("btnExcel1", new { txtexcelname1 = "Inward " + token });
+            page.Click("btnExcel1");
             Assert.Equal("application/vnd.ms-excel", page.Response.Content.Headers.ContentType.MediaType);
             Assert.Equal("Inward " + token + ".xls", page.Response.Content.Headers.ContentDisposition.FileName.Trim('"'));
             Assert.Contains("<td>First " + token + "</td>", page.Html);
@@ -92,6 +93,7 @@ namespace InwardEntry.Tests
             Assert.Equal("Stock " + token, page.Text("Printcontrolhed2_lblreport"));
             Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), page.Text("Printcontrolhed2_lbldate"));
             Assert.Contains(page.Rows("Printcontrolhed2_tblprint"), r => r.Contains("Second " + token));
+            Assert.False(page.Click("Btngo").Shows("Printcontrolhed2_tblprint"));
         }
 
         [Fact]
