@@ -520,7 +520,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         lblvalidation2.Visible &= txtexcelname1.Text.Trim() == "";
         if (!IsPostBack)
         {
-            bindcollege();
+            bindcollege(ddlCollege);
             bindlibrary();
             bindarray(ddltype, InwardTypes);
             bindsearchby();
@@ -608,9 +608,9 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         alertpopwindow.Visible = false;
     }
 
-    private void bindcollege()
+    private static void bindcollege(ListControl list)
     {
-        bindlist(ddlCollege, LibraryDB.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"));
+        bindlist(list, LibraryDB.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"));
     }
 
     private void bindlibrary()
@@ -623,9 +623,15 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         return LibraryDB.Select("SELECT lib_name, lib_code FROM library WHERE college_code = @p0 ORDER BY lib_name", college);
     }
 
-    private static void bindracks(DropDownList list, string lib)
+    private static void bindracks(DropDownList list, string lib, bool blank = true)
     {
-        bindlist(list, LibraryDB.Select("SELECT rack_no FROM rack_master WHERE lib_code = @p0 ORDER BY rack_no", lib), true);
+        bindlist(list, LibraryDB.Select("SELECT rack_no FROM rack_master WHERE lib_code = @p0 ORDER BY rack_no", lib), blank);
+    }
+
+    /// <summary>Fills a list with the values of a look-up list of the library, after an empty choice.</summary>
+    private static void bindvalues(ListControl list, string lib, string criteria)
+    {
+        bindlist(list, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", lib, criteria), true);
     }
 
     private static void bindshelves(DropDownList list, string lib, string rack)
@@ -698,32 +704,33 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     /// </summary>
     private static void saverows(string table, string column, string lib, string editing, List<string> numbers, Dictionary<string, Control> fields, Dictionary<string, object> more)
     {
-        var columns = new List<string>(fields.Keys);
-        columns.AddRange(more.Keys);
-        var values = new List<object> { lib, numbers[0] };
-        foreach (Control field in fields.Values)
-            values.Add(valueof(field));
-        values.AddRange(more.Values);
-        string names = "lib_code, " + column, marks = "@p0, @p1", set = column + " = @p1";
-        for (int i = 0; i < columns.Count; i++)
-        {
-            names += ", " + columns[i];
-            marks += ", @p" + (i + 2);
-            set += ", " + columns[i] + " = @p" + (i + 2);
-        }
+        var values = new Dictionary<string, object>(more);
+        foreach (var field in fields)
+            values.Add(field.Key, valueof(field.Value));
         if (editing != null)
+            values.Add(column, numbers[0]);
+        writerows(table, column, lib, editing == null ? numbers : new List<string> { editing }, values, editing != null);
+    }
+
+    /// <summary>Adds a record with the values for each number, or sets the values in the records of the numbers; in one transaction.</summary>
+    private static void writerows(string table, string column, string lib, IEnumerable<string> numbers, Dictionary<string, object> values, bool update)
+    {
+        string names = "lib_code, " + column, marks = "@p0, @p1", set = "";
+        var row = new List<object> { lib, null };
+        foreach (var value in values)
         {
-            values.Add(editing);
-            LibraryDB.Execute("UPDATE " + table + " SET " + set + " WHERE lib_code = @p0 AND " + column + " = @p" + (values.Count - 1), values.ToArray());
-            return;
+            names += ", " + value.Key;
+            marks += ", @p" + row.Count;
+            set += (set == "" ? "" : ", ") + value.Key + " = @p" + row.Count;
+            row.Add(value.Value);
         }
         var rows = new List<object[]>();
         foreach (string number in numbers)
         {
-            values[1] = number;
-            rows.Add(values.ToArray());
+            row[1] = number;
+            rows.Add(row.ToArray());
         }
-        LibraryDB.ExecuteEach("INSERT INTO " + table + " (" + names + ") VALUES (" + marks + ")", rows);
+        LibraryDB.ExecuteEach(update ? "UPDATE " + table + " SET " + set + " WHERE lib_code = @p0 AND " + column + " = @p1" : "INSERT INTO " + table + " (" + names + ") VALUES (" + marks + ")", rows);
     }
 
     /// <summary>Shows the + and - buttons of a list, as the page's frelig scripts do on the client.</summary>
@@ -735,7 +742,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     #endregion
 
-    #region search, grid, export, print and delete (jobs 2 and 12)
+    #region search, grid, export, print and delete
 
     protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -784,7 +791,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             bindlist(field.Input == SearchInput.Title ? ddlsearch_title : ddlsearchchange,
                 LibraryDB.Select("SELECT DISTINCT " + field.Column + " FROM " + type.Table + " WHERE lib_code = @p0 AND IFNULL(" + field.Column + ", '') <> '' ORDER BY 1", ddllibrary.SelectedValue), true);
         if (field.Input == SearchInput.Book)
-            bindlist(ddlsearcbook, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", ddllibrary.SelectedValue, field.Caption), true);
+            bindvalues(ddlsearcbook, ddllibrary.SelectedValue, field.Caption);
     }
 
     protected void ddlsearch_title_SelectedIndexChanged(object sender, EventArgs e)
@@ -1021,7 +1028,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     #endregion
 
-    #region book entry, additional details, cover image and suggestions (jobs 3 to 6)
+    #region book entry, additional details, cover image and suggestions
 
     /// <summary>The columns of a book and the fields of the entry form and additional details that hold them.</summary>
     private Dictionary<string, Control> bookfields()
@@ -1150,15 +1157,8 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         popview.Visible = true;
     }
 
-    protected void btn_popclose_Click(object sender, ImageClickEventArgs e)
-    {
-        popview.Visible = false;
-    }
-
-    protected void btn_Exit_Click(object sender, ImageClickEventArgs e)
-    {
-        popview.Visible = false;
-    }
+    protected void btn_popclose_Click(object sender, ImageClickEventArgs e) { popview.Visible = false; }
+    protected void btn_Exit_Click(object sender, ImageClickEventArgs e) { popview.Visible = false; }
 
     protected void rbl_no_OnCheckedChanged(object sender, EventArgs e)
     {
@@ -1411,33 +1411,16 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         var saved = ViewState["SavedAccNos"] as string[];
         if (saved != null)
         {
-            var fields = detailfields();
-            string set = "";
-            var values = new List<object> { ddl_txt_lib.SelectedValue };
-            foreach (var field in fields)
-            {
-                set += (set == "" ? "" : ", ") + field.Key + " = @p" + values.Count;
-                values.Add(valueof(field.Value));
-            }
-            foreach (string accno in saved)
-            {
-                values.Add(accno);
-                LibraryDB.Execute("UPDATE bookdetails SET " + set + " WHERE lib_code = @p0 AND acc_no = @p" + (values.Count - 1), values.ToArray());
-                values.RemoveAt(values.Count - 1);
-            }
+            var values = new Dictionary<string, object>();
+            foreach (var field in detailfields())
+                values.Add(field.Key, valueof(field.Value));
+            writerows("bookdetails", "acc_no", ddl_txt_lib.SelectedValue, saved, values, true);
         }
         DivAddDetailsBookPopup.Visible = false;
     }
 
-    protected void btn_Ex_Add_details_Click(object sender, ImageClickEventArgs e)
-    {
-        DivAddDetailsBookPopup.Visible = false;
-    }
-
-    protected void btn_DivadddetailsBookpopup_popclose_Click(object sender, ImageClickEventArgs e)
-    {
-        DivAddDetailsBookPopup.Visible = false;
-    }
+    protected void btn_Ex_Add_details_Click(object sender, ImageClickEventArgs e) { DivAddDetailsBookPopup.Visible = false; }
+    protected void btn_DivadddetailsBookpopup_popclose_Click(object sender, ImageClickEventArgs e) { DivAddDetailsBookPopup.Visible = false; }
 
     protected void ddl_inward_type_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -1465,8 +1448,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     private void savecover(byte[] image)
     {
-        foreach (string accno in (string[])ViewState["SavedAccNos"])
-            LibraryDB.Execute("UPDATE bookdetails SET cover = @p2 WHERE lib_code = @p0 AND acc_no = @p1", ddl_txt_lib.SelectedValue, accno, image);
+        writerows("bookdetails", "acc_no", ddl_txt_lib.SelectedValue, (string[])ViewState["SavedAccNos"], new Dictionary<string, object> { { "cover", image } }, true);
         ViewState["Cover"] = null;
     }
 
@@ -1517,7 +1499,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     #endregion
 
-    #region look-up lists (job 7)
+    #region look-up lists
 
     /// <summary>The lists of the entry forms each look-up list fills.</summary>
     private DropDownList[] lookuplists(string criteria)
@@ -1550,7 +1532,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         foreach (DropDownList list in lookuplists(criteria))
         {
             string selected = list.SelectedValue;
-            bindlist(list, LibraryDB.Select("SELECT value FROM lookup WHERE lib_code = @p0 AND criteria = @p1 ORDER BY value", listlibrary(list), criteria), true);
+            bindvalues(list, listlibrary(list), criteria);
             select(list, selected);
         }
     }
@@ -1648,7 +1630,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     #endregion
 
-    #region call numbers and their descriptions (job 8)
+    #region call numbers and their descriptions
 
     private void binddescription(string lib)
     {
@@ -1666,15 +1648,8 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         DivcallDes.Visible = true;
     }
 
-    protected void btn_callDes_popup_Click(object sender, ImageClickEventArgs e)
-    {
-        DivcallDes.Visible = false;
-    }
-
-    protected void btn_exit_call_Click(object sender, ImageClickEventArgs e)
-    {
-        DivcallDes.Visible = false;
-    }
+    protected void btn_callDes_popup_Click(object sender, ImageClickEventArgs e) { DivcallDes.Visible = false; }
+    protected void btn_exit_call_Click(object sender, ImageClickEventArgs e) { DivcallDes.Visible = false; }
 
     protected void ddl_call_SelectedIndexChanged(object sender, EventArgs e)
     {
@@ -1789,19 +1764,12 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         callnochanged();
     }
 
-    protected void btn_call_exit_Click(object sender, ImageClickEventArgs e)
-    {
-        DivCallAdd.Visible = false;
-    }
-
-    protected void btn_call_add_popup_Click(object sender, ImageClickEventArgs e)
-    {
-        DivCallAdd.Visible = false;
-    }
+    protected void btn_call_exit_Click(object sender, ImageClickEventArgs e) { DivCallAdd.Visible = false; }
+    protected void btn_call_add_popup_Click(object sender, ImageClickEventArgs e) { DivCallAdd.Visible = false; }
 
     #endregion
 
-    #region non-book material with its journal and book pickers (job 9)
+    #region non-book material with its journal and book pickers
 
     private Dictionary<string, Control> nonbookfields()
     {
@@ -1922,15 +1890,8 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         alert("Saved successfully");
     }
 
-    protected void btn_Exit_Non_book_Click(object sender, ImageClickEventArgs e)
-    {
-        DivNonBookpopup.Visible = IsNonBook.Checked = false;
-    }
-
-    protected void btn_DivNonBookpopup_popclose_Click(object sender, ImageClickEventArgs e)
-    {
-        DivNonBookpopup.Visible = IsNonBook.Checked = false;
-    }
+    protected void btn_Exit_Non_book_Click(object sender, ImageClickEventArgs e) { DivNonBookpopup.Visible = IsNonBook.Checked = false; }
+    protected void btn_DivNonBookpopup_popclose_Click(object sender, ImageClickEventArgs e) { DivNonBookpopup.Visible = IsNonBook.Checked = false; }
 
     protected void btn_jour_popup_OnClick(object sender, EventArgs e)
     {
@@ -1970,15 +1931,8 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         popwindowjournalaccno.Visible = false;
     }
 
-    protected void imagebtnpop2close_Click(object sender, ImageClickEventArgs e)
-    {
-        popwindowjournalaccno.Visible = false;
-    }
-
-    protected void btn_pop2exit_Click(object sender, ImageClickEventArgs e)
-    {
-        popwindowjournalaccno.Visible = false;
-    }
+    protected void imagebtnpop2close_Click(object sender, ImageClickEventArgs e) { popwindowjournalaccno.Visible = false; }
+    protected void btn_pop2exit_Click(object sender, ImageClickEventArgs e) { popwindowjournalaccno.Visible = false; }
 
     protected void btn_book_accnopopup_OnClick(object sender, EventArgs e)
     {
@@ -2030,19 +1984,12 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         DivBookAccessNo.Visible = false;
     }
 
-    protected void image_DivBookAccessNoclose_Click(object sender, ImageClickEventArgs e)
-    {
-        DivBookAccessNo.Visible = false;
-    }
-
-    protected void btn_book_ok_exit(object sender, ImageClickEventArgs e)
-    {
-        DivBookAccessNo.Visible = false;
-    }
+    protected void image_DivBookAccessNoclose_Click(object sender, ImageClickEventArgs e) { DivBookAccessNo.Visible = false; }
+    protected void btn_book_ok_exit(object sender, ImageClickEventArgs e) { DivBookAccessNo.Visible = false; }
 
     #endregion
 
-    #region question-bank papers and newspapers (job 10)
+    #region question-bank papers and newspapers
 
     private Dictionary<string, Control> questionfields()
     {
@@ -2232,23 +2179,27 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             divnews_pop.Visible = false;
     }
 
-    protected void btnnewsexit_Click(object sender, ImageClickEventArgs e)
-    {
-        divnews_pop.Visible = false;
-    }
-
-    protected void btn_newspaper_popup_Click(object sender, ImageClickEventArgs e)
-    {
-        divnews_pop.Visible = false;
-    }
+    protected void btnnewsexit_Click(object sender, ImageClickEventArgs e) { divnews_pop.Visible = false; }
+    protected void btn_newspaper_popup_Click(object sender, ImageClickEventArgs e) { divnews_pop.Visible = false; }
 
     #endregion
 
-    #region rack status with its export and print (jobs 11 and 12)
+    #region rack status with its export and print
+
+    /// <summary>The spread's sheet with the count of rows and a column for each header.</summary>
+    private static SheetView sizesheet(FpSpread spread, int rows, params string[] headers)
+    {
+        SheetView sheet = spread.Sheets[0];
+        sheet.ColumnCount = headers.Length;
+        sheet.RowCount = rows;
+        for (int c = 0; c < headers.Length; c++)
+            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
+        return sheet;
+    }
 
     protected void link_status_Click(object sender, EventArgs e)
     {
-        bindlist(ddlstat_college, LibraryDB.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"));
+        bindcollege(ddlstat_college);
         select(ddlstat_college, ddlCollege.SelectedValue);
         ddlcollege_sts_SelectedIndexChanged(sender, e);
         select(ddllibrary_sts, ddl_txt_lib.SelectedValue);
@@ -2264,7 +2215,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
 
     protected void ddllibrary_sts_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bindlist(ddlsts_rackno, LibraryDB.Select("SELECT rack_no FROM rack_master WHERE lib_code = @p0 ORDER BY rack_no", ddllibrary_sts.SelectedValue));
+        bindracks(ddlsts_rackno, ddllibrary_sts.SelectedValue, false);
         ddlrack_sts_SelectedIndexChanged(sender, e);
     }
 
@@ -2286,12 +2237,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             + " (SELECT count(*) FROM questionbank q WHERE q.lib_code = s.lib_code AND q.rack_no = s.rack_no AND q.shelf_no = s.shelf_no) AS questions,"
             + " (SELECT count(*) FROM newspaper n WHERE n.lib_code = s.lib_code AND n.rack_no = s.rack_no AND n.shelf_no = s.shelf_no) AS papers"
             + " FROM shelf_master s WHERE s.lib_code = @p0 AND s.rack_no = @p1 ORDER BY s.shelf_no", ddllibrary_sts.SelectedValue, ddlsts_rackno.SelectedValue);
-        SheetView sheet = RackFpSpread.Sheets[0];
-        sheet.ColumnCount = 4;
-        sheet.RowCount = shelves.Rows.Count;
-        string[] headers = { "SH", "AVAIL", "TOT", "IM" };
-        for (int c = 0; c < 4; c++)
-            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
+        SheetView sheet = sizesheet(RackFpSpread, shelves.Rows.Count, "SH", "AVAIL", "TOT", "IM");
         for (int r = 0; r < shelves.Rows.Count; r++)
         {
             DataRow shelf = shelves.Rows[r];
@@ -2328,27 +2274,15 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
             + " UNION ALL SELECT sno, title, dept_name, 'Question Bank' FROM questionbank WHERE lib_code = @p0 AND rack_no = @p1 AND shelf_no = @p2"
             + " UNION ALL SELECT sno, title, language, 'News Paper' FROM newspaper WHERE lib_code = @p0 AND rack_no = @p1 AND shelf_no = @p2",
             ddllibrary_sts.SelectedValue, ddlsts_rackno.SelectedValue, shelf);
-        SheetView sheet = FpSpread3.Sheets[0];
-        sheet.ColumnCount = 4;
-        sheet.RowCount = placed.Rows.Count;
-        string[] headers = { "Access No", "Title", "Author", "Material" };
-        for (int c = 0; c < 4; c++)
-            sheet.ColumnHeader.Cells[0, c].Text = headers[c];
+        SheetView sheet = sizesheet(FpSpread3, placed.Rows.Count, "Access No", "Title", "Author", "Material");
         for (int r = 0; r < placed.Rows.Count; r++)
             for (int c = 0; c < 4; c++)
                 sheet.Cells[r, c].Text = Convert.ToString(placed.Rows[r][c]);
         Divfspreadstatus.Visible = Fieldset8.Visible = true;
     }
 
-    protected void btn_popclose5_Click(object sender, ImageClickEventArgs e)
-    {
-        Divfspreadstatus.Visible = false;
-    }
-
-    protected void Buttonexit_Click(object sender, ImageClickEventArgs e)
-    {
-        Divfspreadstatus.Visible = false;
-    }
+    protected void btn_popclose5_Click(object sender, ImageClickEventArgs e) { Divfspreadstatus.Visible = false; }
+    protected void Buttonexit_Click(object sender, ImageClickEventArgs e) { Divfspreadstatus.Visible = false; }
 
     protected void btnExcel_Click(object sender, ImageClickEventArgs e)
     {

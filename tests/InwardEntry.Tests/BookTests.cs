@@ -4,7 +4,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>Entering, editing and deleting a book, its additional details, cover image and suggestions (jobs 3 to 6).</summary>
+    /// <summary>Entering, editing and deleting a book, its additional details, cover image and suggestions.</summary>
     [Collection("site")]
     public class BookTests
     {

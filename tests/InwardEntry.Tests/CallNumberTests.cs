@@ -3,7 +3,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>Call numbers and their descriptions (job 8).</summary>
+    /// <summary>Call numbers and their descriptions.</summary>
     [Collection("site")]
     public class CallNumberTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>The look-up lists' + and - buttons (job 7).</summary>
+    /// <summary>The look-up lists' + and - buttons.</summary>
     [Collection("site")]
     public class ListTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>Non-book material with its journal and book pickers, and the non-book material report (jobs 9 and 13).</summary>
+    /// <summary>Non-book material with its journal and book pickers, and the non-book material report.</summary>
     [Collection("site")]
     public class NonBookTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>Question-bank papers and newspapers with their place in a rack (job 10).</summary>
+    /// <summary>Question-bank papers and newspapers with their place in a rack.</summary>
     [Collection("site")]
     public class QuestionBankNewsTests
     {

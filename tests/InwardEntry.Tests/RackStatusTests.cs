@@ -5,7 +5,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>The rack status sheet with its export and print (jobs 11 and 12). Only these tests place anything on rack R1 of the Central Library.</summary>
+    /// <summary>The rack status sheet with its export and print. Only these tests place anything on rack R1 of the Central Library.</summary>
     [Collection("site")]
     public class RackStatusTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace InwardEntry.Tests
 {
-    /// <summary>Searching what was entered, and the grid's export, print and delete (jobs 2 and 12).</summary>
+    /// <summary>Searching what was entered, and the grid's export, print and delete.</summary>
     [Collection("site")]
     public class SearchTests
     {
