@@ -554,7 +554,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
     }
 
     /// <summary>Fills a list from a table whose first column is the text and last the value, after an empty choice if asked.</summary>
-    private static void bindlist(ListControl list, DataTable table, bool blank = false)
+    internal static void bindlist(ListControl list, DataTable table, bool blank = false)
     {
         list.Items.Clear();
         if (blank)
@@ -608,7 +608,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         alertpopwindow.Visible = false;
     }
 
-    private static void bindcollege(ListControl list)
+    internal static void bindcollege(ListControl list)
     {
         bindlist(list, LibraryDB.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"));
     }
@@ -618,7 +618,7 @@ public partial class LibraryMod_Inward_Entry : System.Web.UI.Page
         bindlist(ddllibrary, libraries(ddlCollege.SelectedValue));
     }
 
-    private static DataTable libraries(string college)
+    internal static DataTable libraries(string college)
     {
         return LibraryDB.Select("SELECT lib_name, lib_code FROM library WHERE college_code = @p0 ORDER BY lib_name", college);
     }

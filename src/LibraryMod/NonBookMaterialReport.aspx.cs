@@ -15,22 +15,14 @@ public partial class LibraryMod_NonBookMaterialReport : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
-            bind(ddlcollege, LibraryDB.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"));
+            LibraryMod_Inward_Entry.bindcollege(ddlcollege);
             ddlcollege_SelectedIndexChanged(sender, e);
         }
     }
 
-    private static void bind(ListControl list, DataTable table)
-    {
-        list.DataTextField = table.Columns[0].ColumnName;
-        list.DataValueField = table.Columns[1].ColumnName;
-        list.DataSource = table;
-        list.DataBind();
-    }
-
     protected void ddlcollege_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bind(ddllibrary, LibraryDB.Select("SELECT lib_name, lib_code FROM library WHERE college_code = @p0 ORDER BY lib_name", ddlcollege.SelectedValue));
+        LibraryMod_Inward_Entry.bindlist(ddllibrary, LibraryMod_Inward_Entry.libraries(ddlcollege.SelectedValue));
     }
 
     protected void btngo_Click(object sender, EventArgs e)
