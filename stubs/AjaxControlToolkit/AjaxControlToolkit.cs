@@ -85,7 +85,7 @@ namespace AjaxControlToolkit
             return "if(t.nextSibling&&t.nextSibling.className=='calendarpick')return;"
                 + "var p=document.createElement('input');p.type='date';p.className='calendarpick';p.disabled=t.disabled;"
                 + "t.parentNode.insertBefore(p,t.nextSibling);"
-                + "p.addEventListener('change',function(){if(!p.value)return;var d=p.value.split('-');"
+                + "p.addEventListener('change',function(){if(!p.value)return;var d=p.value.split('-');if(d[0]<1000)return;"
                 + "t.value=" + Js(Format) + ".replace('yyyy',d[0]).replace('MM',d[1]).replace('dd',d[2]);"
                 + "t.dispatchEvent(new Event('change'));});";
         }

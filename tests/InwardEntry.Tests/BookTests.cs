@@ -133,7 +133,9 @@ namespace InwardEntry.Tests
         {
             string title = Unique("Cover");
             byte[] image = { 137, 80, 78, 71, 13, 10, 26, 10, 1, 2, 3 };
-            var page = site.Open().OpenBookForm().SaveBook(title);
+            var page = site.Open();
+            Assert.Matches("<form[^>]*enctype=\"multipart/form-data\"", page.Html);
+            page.OpenBookForm().SaveBook(title);
             var rows = page.Search("Book");
             page.Post("grdInward", null, "Select$" + rows.RowOf(3, title)).Upload("BtnsaveStud", "fulstudp", image);
             string shown = "data:image;base64," + Convert.ToBase64String(image);
