@@ -54,7 +54,7 @@ namespace ASP {
             this.FilteredTextBoxExtender3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender3";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txkey1";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }
@@ -81,7 +81,7 @@ namespace ASP {
             this.FilteredTextBoxExtender5 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender5";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txkey2";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }
@@ -108,7 +108,7 @@ namespace ASP {
             this.FilteredTextBoxExtender6 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender6";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txkey3";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }
@@ -200,7 +200,7 @@ namespace ASP {
             this.FilteredTextBoxExtender7 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender7";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txtbose";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }
@@ -227,7 +227,7 @@ namespace ASP {
             this.FilteredTextBoxExtender8 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender8";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txtboselect";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }
@@ -254,7 +254,7 @@ namespace ASP {
             this.FilteredTextBoxExtender9 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender9";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txtboacc";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }
@@ -281,7 +281,7 @@ namespace ASP {
             this.FilteredTextBoxExtender10 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender10";
-            @__ctrl.TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txtpart";
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
             return @__ctrl;
         }

@@ -116,8 +116,10 @@ namespace InwardEntry.Tests
         public void AdditionalDetailsAreKeptWithTheBook()
         {
             string title = Unique("Details");
-            var page = site.Open().OpenBookForm().AddToList("btn_pls_Thrid", "Third");
-            page.Post("link_addtion").Click("btn_Ok_Add_details", new { txsubtitle = "Before save", txkey1 = "lens", ddl_thridAuthor = "Third", ddl_inward_type = "Donation" });
+            var page = site.Open().OpenBookForm().AddToList("btn_pls_Thrid", "Third").Post("link_addtion");
+            foreach (var box in new[] { "txkey1", "txkey2", "txkey3", "txtbose", "txtboselect", "txtboacc", "txtpart" })
+                Assert.Contains("getElementById(\"ctl00_MainContent_" + box + "\")", page.Html);
+            page.Click("btn_Ok_Add_details", new { txsubtitle = "Before save", txkey1 = "lens", ddl_thridAuthor = "Third", ddl_inward_type = "Donation" });
             page.Click("btn_Save", new { txt_title = title, txt_depart = "Physics", txt_author = "A", Txt_edit = "1", ddl_status = "Available", txt_publisyear = "2020" });
             Assert.True(page.Shows("AddtionalDetailPopup"));
             page.Click("btn_yes1").Click("btn_Ok_Add_details", new { txvolti = "After save" }).Click("btn_Exit");
