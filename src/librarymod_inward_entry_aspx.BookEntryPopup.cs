@@ -5,9 +5,6 @@ namespace ASP {
     
     public partial class librarymod_inward_entry_aspx : global::LibraryMod_Inward_Entry, System.Web.IHttpHandler {
         
-        /// <summary>
-        /// BuildControlstuddetail 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlstuddetail() {
             // Builds the fieldset that holds every field of the entry form. Its children are added
@@ -1532,9 +1529,6 @@ this.studdetail = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlpopview 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpopview() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
@@ -1681,9 +1675,6 @@ this.popview = @__ctrl;
             #line hidden
         }
         
-        /// <summary>
-        /// BuildControlUpdatePanel26 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel26() {
             global::System.Web.UI.UpdatePanel @__ctrl;
@@ -1728,9 +1719,6 @@ this.UpdatePanel26 = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlImageButton1 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton __BuildControlImageButton1() {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -1799,9 +1787,6 @@ this.ImageButton1 = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlddl_Library 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_Library() {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
@@ -1861,9 +1846,6 @@ this.ddl_Library = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlrbl_non_Single 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButton __BuildControlrbl_non_Single() {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
@@ -1942,9 +1924,6 @@ this.rbl_non_Single = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlrbl_non_mul 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButton __BuildControlrbl_non_mul() {
             global::System.Web.UI.WebControls.RadioButton @__ctrl;
@@ -2014,9 +1993,6 @@ this.rbl_non_mul = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControltxcopy 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxcopy() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -2082,9 +2058,6 @@ this.txcopy = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControltxacc 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxacc() {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -2127,9 +2100,6 @@ this.txacc = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlbtn_pls_mat 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtn_pls_mat() {
             global::System.Web.UI.WebControls.Button @__ctrl;
@@ -2182,9 +2152,6 @@ this.btn_pls_mat = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlddl_mat 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_mat() {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
@@ -2240,9 +2207,6 @@ this.ddl_mat = @__ctrl;
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlbtn_min_mat 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtn_min_mat() {
             global::System.Web.UI.WebControls.Button @__ctrl;
@@ -2294,9 +2258,6 @@ this.btn_min_mat = @__ctrl;
             return @__ctrl;
         }
 
-        /// <summary>
-        /// BuildControlddl_non_budget 方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList __BuildControlddl_non_budget() {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
