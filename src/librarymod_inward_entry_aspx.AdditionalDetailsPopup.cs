@@ -55,7 +55,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender3";
             @__ctrl.TargetControlID = "txkey1";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         
@@ -82,7 +82,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender5";
             @__ctrl.TargetControlID = "txkey2";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         
@@ -109,7 +109,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender6";
             @__ctrl.TargetControlID = "txkey3";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         
@@ -201,7 +201,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender7";
             @__ctrl.TargetControlID = "txtbose";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         
@@ -228,7 +228,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender8";
             @__ctrl.TargetControlID = "txtboselect";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         
@@ -255,7 +255,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender9";
             @__ctrl.TargetControlID = "txtboacc";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         
@@ -282,7 +282,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender10";
             @__ctrl.TargetControlID = "txtpart";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 14)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
         

@@ -149,7 +149,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control84(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.ForeColor = System.Drawing.Color.Black;
         }
         
@@ -520,9 +520,9 @@ namespace ASP {
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
             this.Filteredtxt_amount = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Filteredtxt_amount";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_addgroup";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Filteredtxt_amount";
+            @__ctrl.TargetControlID = "txt_addgroup";
             // Only upper-case letters, lower-case letters and the custom characters are allowed.
             // Digits and punctuation are blocked as they are typed.
             @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;

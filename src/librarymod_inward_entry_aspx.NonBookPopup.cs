@@ -182,7 +182,7 @@ namespace ASP {
             this.CalendarExtender3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CalendarExtender3";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txDate_Acc";
+            @__ctrl.TargetControlID = "txDate_Acc";
             // The picked date is written into the box as day, month and four-digit year, for
             // example 05/03/2024 for the fifth of March. Any code that parses txDate_Acc has to
             // use the same order, or day and month will be swapped.
@@ -779,7 +779,7 @@ namespace ASP {
             this.FilteredTextBoxExtender56 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender56";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txvo";
+            @__ctrl.TargetControlID = "txvo";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             return @__ctrl;
         }
