@@ -25,9 +25,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_posi() {
-            System.Web.UI.WebControls.DropDownList __ctrl;
             this.ddl_posi = new System.Web.UI.WebControls.DropDownList();
-            __ctrl = this.ddl_posi;
             this.ddl_posi.ApplyStyleSheetSkin(this);
             this.ddl_posi.ID = "ddl_posi";
             ((System.Web.UI.IAttributeAccessor)(this.ddl_posi)).SetAttribute("Style", "width: 185px; height: 30px;");
@@ -39,7 +37,7 @@ namespace ASP {
             // The handler is attached after the ID and properties are set. It fires only on a
             // postback where the posted value differs from the one held in view state.
             this.ddl_posi.SelectedIndexChanged += new System.EventHandler(this.ddl_posi_SelectedIndexChanged);
-            return __ctrl;
+            return this.ddl_posi;
         }
         
         /// <summary>
@@ -48,9 +46,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlTxt_sub() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.Txt_sub = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.Txt_sub;
             this.Txt_sub.ApplyStyleSheetSkin(this);
             this.Txt_sub.ID = "Txt_sub";
             // AutoPostBack on a text box posts back when the text changes and focus leaves the
@@ -60,7 +56,7 @@ namespace ASP {
             this.Txt_sub.Width = new System.Web.UI.WebControls.Unit(274D, System.Web.UI.WebControls.UnitType.Pixel);
             this.Txt_sub.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.Txt_sub.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.Txt_sub;
         }
         
         /// <summary>
@@ -69,9 +65,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.AutoCompleteExtender __BuildControlAutoCompleteExtender6() {
-            AjaxControlToolkit.AutoCompleteExtender __ctrl;
             this.AutoCompleteExtender6 = new AjaxControlToolkit.AutoCompleteExtender();
-            __ctrl = this.AutoCompleteExtender6;
             this.AutoCompleteExtender6.ApplyStyleSheetSkin(this);
             this.AutoCompleteExtender6.ID = "AutoCompleteExtender6";
             // With no delimiter characters, the whole box content is sent as one prefix. Typing
@@ -98,7 +92,7 @@ namespace ASP {
             this.AutoCompleteExtender6.CompletionListCssClass = "autocomplete_completionListElement";
             this.AutoCompleteExtender6.CompletionListItemCssClass = "multxt1panel";
             this.AutoCompleteExtender6.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
-            return __ctrl;
+            return this.AutoCompleteExtender6;
         }
         
         /// <summary>
@@ -107,16 +101,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_posplace() {
-            System.Web.UI.WebControls.DropDownList __ctrl;
             this.ddl_posplace = new System.Web.UI.WebControls.DropDownList();
-            __ctrl = this.ddl_posplace;
             this.ddl_posplace.ApplyStyleSheetSkin(this);
             this.ddl_posplace.ID = "ddl_posplace";
             ((System.Web.UI.IAttributeAccessor)(this.ddl_posplace)).SetAttribute("Style", "width: 185px; height: 30px;");
             this.ddl_posplace.AutoPostBack = true;
             this.ddl_posplace.CssClass = "textbox ddlstyle ddlheight3";
             this.ddl_posplace.SelectedIndexChanged += new System.EventHandler(this.ddl_posplace_SelectedIndexChanged);
-            return __ctrl;
+            return this.ddl_posplace;
         }
         
         /// <summary>
@@ -126,16 +118,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlBtncurrency() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.Btncurrency = new System.Web.UI.WebControls.Button();
-            __ctrl = this.Btncurrency;
             this.Btncurrency.ApplyStyleSheetSkin(this);
             this.Btncurrency.ID = "Btncurrency";
             ((System.Web.UI.IAttributeAccessor)(this.Btncurrency)).SetAttribute("Style", @"font-family: Book Antiqua; font-size: small;
                                                     height: 27px; display: none; left: 352px; position: absolute; top: 562px; width: 27px;");
             this.Btncurrency.Text = "+";
             this.Btncurrency.Click += new System.EventHandler(this.btcurrencyplus_Click);
-            return __ctrl;
+            return this.Btncurrency;
         }
         
         /// <summary>
@@ -143,16 +133,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_curren() {
-            System.Web.UI.WebControls.DropDownList __ctrl;
             this.ddl_curren = new System.Web.UI.WebControls.DropDownList();
-            __ctrl = this.ddl_curren;
             this.ddl_curren.ApplyStyleSheetSkin(this);
             this.ddl_curren.ID = "ddl_curren";
             ((System.Web.UI.IAttributeAccessor)(this.ddl_curren)).SetAttribute("Style", "width: 185px; height: 30px;");
             this.ddl_curren.AutoPostBack = true;
             this.ddl_curren.CssClass = "textbox ddlstyle ddlheight3";
             this.ddl_curren.SelectedIndexChanged += new System.EventHandler(this.ddl_curren_SelectedIndexChanged);
-            return __ctrl;
+            return this.ddl_curren;
         }
         
         /// <summary>
@@ -161,16 +149,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtncurry() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btncurry = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btncurry;
             this.btncurry.ApplyStyleSheetSkin(this);
             this.btncurry.ID = "btncurry";
             ((System.Web.UI.IAttributeAccessor)(this.btncurry)).SetAttribute("Style", @"font-family: Book Antiqua; font-size: small;
                                                     height: 27px; display: none; left: 561px; position: absolute; top: 562px; width: 27px;");
             this.btncurry.Text = "-";
             this.btncurry.Click += new System.EventHandler(this.btncurrymin_Click);
-            return __ctrl;
+            return this.btncurry;
         }
         
         /// <summary>
@@ -178,16 +164,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_bookSz() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_bookSz = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_bookSz;
             this.txt_bookSz.ApplyStyleSheetSkin(this);
             this.txt_bookSz.ID = "txt_bookSz";
             this.txt_bookSz.AutoPostBack = true;
             this.txt_bookSz.Width = new System.Web.UI.WebControls.Unit(174D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_bookSz.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_bookSz.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.txt_bookSz;
         }
         
         /// <summary>
@@ -195,16 +179,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_curval() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_curval = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_curval;
             this.txt_curval.ApplyStyleSheetSkin(this);
             this.txt_curval.ID = "txt_curval";
             this.txt_curval.AutoPostBack = true;
             this.txt_curval.Width = new System.Web.UI.WebControls.Unit(92D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_curval.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_curval.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.txt_curval;
         }
         
         /// <summary>
@@ -212,16 +194,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_Offer() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_Offer = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_Offer;
             this.txt_Offer.ApplyStyleSheetSkin(this);
             this.txt_Offer.ID = "txt_Offer";
             this.txt_Offer.AutoPostBack = true;
             this.txt_Offer.Width = new System.Web.UI.WebControls.Unit(92D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_Offer.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_Offer.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.txt_Offer;
         }
         
         /// <summary>
@@ -229,15 +209,13 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_date_acc() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_date_acc = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_date_acc;
             this.txt_date_acc.ApplyStyleSheetSkin(this);
             this.txt_date_acc.ID = "txt_date_acc";
             this.txt_date_acc.AutoPostBack = true;
             this.txt_date_acc.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_date_acc.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.txt_date_acc;
         }
         
         /// <summary>
@@ -245,9 +223,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender2() {
-            AjaxControlToolkit.CalendarExtender __ctrl;
             this.CalendarExtender2 = new AjaxControlToolkit.CalendarExtender();
-            __ctrl = this.CalendarExtender2;
             this.CalendarExtender2.ApplyStyleSheetSkin(this);
             this.CalendarExtender2.ID = "CalendarExtender2";
             this.CalendarExtender2.TargetControlID = "txt_date_acc";
@@ -255,7 +231,7 @@ namespace ASP {
             // txt_date_acc must parse that exact layout. With a month-first culture, a day-first
             // value such as 05/03 reads as the wrong month, and a day above 12 fails to parse.
             this.CalendarExtender2.Format = "dd/MM/yyyy";
-            return __ctrl;
+            return this.CalendarExtender2;
         }
         
         /// <summary>
@@ -263,16 +239,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_Price() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_Price = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_Price;
             this.txt_Price.ApplyStyleSheetSkin(this);
             this.txt_Price.ID = "txt_Price";
             this.txt_Price.AutoPostBack = true;
             this.txt_Price.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_Price.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_Price.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.txt_Price;
         }
         
         /// <summary>
@@ -280,16 +254,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_remarks() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_remarks = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_remarks;
             this.txt_remarks.ApplyStyleSheetSkin(this);
             this.txt_remarks.ID = "txt_remarks";
             this.txt_remarks.AutoPostBack = true;
             this.txt_remarks.Width = new System.Web.UI.WebControls.Unit(174D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_remarks.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_remarks.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.txt_remarks;
         }
         
         /// <summary>
@@ -297,16 +269,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControlTxt_edit() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.Txt_edit = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.Txt_edit;
             this.Txt_edit.ApplyStyleSheetSkin(this);
             this.Txt_edit.ID = "Txt_edit";
             this.Txt_edit.AutoPostBack = true;
             this.Txt_edit.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
             this.Txt_edit.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.Txt_edit.CssClass = "textbox txtheight2";
-            return __ctrl;
+            return this.Txt_edit;
         }
         
         /// <summary>
@@ -316,9 +286,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControlnewcopy() {
-            System.Web.UI.WebControls.Label __ctrl;
             this.newcopy = new System.Web.UI.WebControls.Label();
-            __ctrl = this.newcopy;
             this.newcopy.ApplyStyleSheetSkin(this);
             this.newcopy.ID = "newcopy";
             this.newcopy.Text = "No.Of.Copies:";
@@ -326,7 +294,7 @@ namespace ASP {
             this.newcopy.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             this.newcopy.Font.Names = new string[] {
                     "Book Antiqua"};
-            return __ctrl;
+            return this.newcopy;
         }
         
         /// <summary>
@@ -335,9 +303,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_newcopy() {
-            System.Web.UI.WebControls.TextBox __ctrl;
             this.txt_newcopy = new System.Web.UI.WebControls.TextBox();
-            __ctrl = this.txt_newcopy;
             this.txt_newcopy.ApplyStyleSheetSkin(this);
             this.txt_newcopy.ID = "txt_newcopy";
             this.txt_newcopy.AutoPostBack = true;
@@ -345,7 +311,7 @@ namespace ASP {
             this.txt_newcopy.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             this.txt_newcopy.CssClass = "textbox txtheight2";
             this.txt_newcopy.Visible = false;
-            return __ctrl;
+            return this.txt_newcopy;
         }
         
         /// <summary>
@@ -354,9 +320,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_pls_status() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btn_pls_status = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btn_pls_status;
             this.btn_pls_status.ApplyStyleSheetSkin(this);
             this.btn_pls_status.ID = "btn_pls_status";
             ((System.Web.UI.IAttributeAccessor)(this.btn_pls_status)).SetAttribute("Style", @"font-family: Book Antiqua;
@@ -364,7 +328,7 @@ namespace ASP {
                                                     top: 697px; width: 27px;");
             this.btn_pls_status.Text = "+";
             this.btn_pls_status.Click += new System.EventHandler(this.btn_pls_status_Click);
-            return __ctrl;
+            return this.btn_pls_status;
         }
         
         /// <summary>
@@ -372,16 +336,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_status() {
-            System.Web.UI.WebControls.DropDownList __ctrl;
             this.ddl_status = new System.Web.UI.WebControls.DropDownList();
-            __ctrl = this.ddl_status;
             this.ddl_status.ApplyStyleSheetSkin(this);
             this.ddl_status.ID = "ddl_status";
             ((System.Web.UI.IAttributeAccessor)(this.ddl_status)).SetAttribute("Style", "width: 185px; height: 30px;");
             this.ddl_status.AutoPostBack = true;
             this.ddl_status.CssClass = "textbox ddlstyle ddlheight3";
             this.ddl_status.SelectedIndexChanged += new System.EventHandler(this.ddl_status_SelectedIndexChanged);
-            return __ctrl;
+            return this.ddl_status;
         }
         
         /// <summary>
@@ -389,9 +351,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_min_status() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btn_min_status = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btn_min_status;
             this.btn_min_status.ApplyStyleSheetSkin(this);
             this.btn_min_status.ID = "btn_min_status";
             ((System.Web.UI.IAttributeAccessor)(this.btn_min_status)).SetAttribute("Style", @"font-family: Book Antiqua;
@@ -399,7 +359,7 @@ namespace ASP {
                                                     top: 697px; width: 27px;");
             this.btn_min_status.Text = "-";
             this.btn_min_status.Click += new System.EventHandler(this.btn_min_status_Click);
-            return __ctrl;
+            return this.btn_min_status;
         }
         
         /// <summary>
@@ -407,16 +367,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_pls_att() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btn_pls_att = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btn_pls_att;
             this.btn_pls_att.ApplyStyleSheetSkin(this);
             this.btn_pls_att.ID = "btn_pls_att";
             ((System.Web.UI.IAttributeAccessor)(this.btn_pls_att)).SetAttribute("Style", @"font-family: Book Antiqua; font-size: small;
                                                     height: 27px; display: none; left: 355px; position: absolute; top: 732px; width: 27px;");
             this.btn_pls_att.Text = "+";
             this.btn_pls_att.Click += new System.EventHandler(this.btn_pls_att_Click);
-            return __ctrl;
+            return this.btn_pls_att;
         }
         
         /// <summary>
@@ -424,16 +382,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_atta() {
-            System.Web.UI.WebControls.DropDownList __ctrl;
             this.ddl_atta = new System.Web.UI.WebControls.DropDownList();
-            __ctrl = this.ddl_atta;
             this.ddl_atta.ApplyStyleSheetSkin(this);
             this.ddl_atta.ID = "ddl_atta";
             ((System.Web.UI.IAttributeAccessor)(this.ddl_atta)).SetAttribute("Style", "width: 185px; height: 30px;");
             this.ddl_atta.AutoPostBack = true;
             this.ddl_atta.CssClass = "textbox ddlstyle ddlheight3";
             this.ddl_atta.SelectedIndexChanged += new System.EventHandler(this.ddl_atta_SelectedIndexChanged);
-            return __ctrl;
+            return this.ddl_atta;
         }
         
         /// <summary>
@@ -442,16 +398,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_min_att() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btn_min_att = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btn_min_att;
             this.btn_min_att.ApplyStyleSheetSkin(this);
             this.btn_min_att.ID = "btn_min_att";
             ((System.Web.UI.IAttributeAccessor)(this.btn_min_att)).SetAttribute("Style", @"font-family: Book Antiqua; font-size: small;
                                                     height: 27px; display: none; left: 564px; position: absolute; top: 732px; width: 27px;");
             this.btn_min_att.Text = "-";
             this.btn_min_att.Click += new System.EventHandler(this.btn_min_att_Click);
-            return __ctrl;
+            return this.btn_min_att;
         }
         
         /// <summary>
@@ -459,16 +413,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_pls_lang() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btn_pls_lang = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btn_pls_lang;
             this.btn_pls_lang.ApplyStyleSheetSkin(this);
             this.btn_pls_lang.ID = "btn_pls_lang";
             ((System.Web.UI.IAttributeAccessor)(this.btn_pls_lang)).SetAttribute("Style", @"font-family: Book Antiqua; font-size: small;
                                                     height: 27px; display: none; left: 355px; position: absolute; top: 766px; width: 27px;");
             this.btn_pls_lang.Text = "+";
             this.btn_pls_lang.Click += new System.EventHandler(this.btn_pls_lang_Click);
-            return __ctrl;
+            return this.btn_pls_lang;
         }
         
         /// <summary>
@@ -476,16 +428,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList __BuildControlddl_language() {
-            System.Web.UI.WebControls.DropDownList __ctrl;
             this.ddl_language = new System.Web.UI.WebControls.DropDownList();
-            __ctrl = this.ddl_language;
             this.ddl_language.ApplyStyleSheetSkin(this);
             this.ddl_language.ID = "ddl_language";
             ((System.Web.UI.IAttributeAccessor)(this.ddl_language)).SetAttribute("Style", "width: 185px; height: 30px;");
             this.ddl_language.AutoPostBack = true;
             this.ddl_language.CssClass = "textbox ddlstyle ddlheight3";
             this.ddl_language.SelectedIndexChanged += new System.EventHandler(this.ddl_language_SelectedIndexChanged);
-            return __ctrl;
+            return this.ddl_language;
         }
         
         /// <summary>
@@ -494,16 +444,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_min_lang() {
-            System.Web.UI.WebControls.Button __ctrl;
             this.btn_min_lang = new System.Web.UI.WebControls.Button();
-            __ctrl = this.btn_min_lang;
             this.btn_min_lang.ApplyStyleSheetSkin(this);
             this.btn_min_lang.ID = "btn_min_lang";
             ((System.Web.UI.IAttributeAccessor)(this.btn_min_lang)).SetAttribute("Style", @"font-family: Book Antiqua; font-size: small;
                                                     height: 27px; display: none; left: 564px; position: absolute; top: 766px; width: 27px;");
             this.btn_min_lang.Text = "-";
             this.btn_min_lang.Click += new System.EventHandler(this.btn_min_lang_Click);
-            return __ctrl;
+            return this.btn_min_lang;
         }
         
         /// <summary>
@@ -512,9 +460,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControllink_status() {
-            System.Web.UI.WebControls.LinkButton __ctrl;
             this.link_status = new System.Web.UI.WebControls.LinkButton();
-            __ctrl = this.link_status;
             // TemplateControl is set because this link is created inside a template. Without it,
             // the link would not resolve paths or handlers against this page.
             this.link_status.TemplateControl = this;
@@ -525,7 +471,7 @@ namespace ASP {
             this.link_status.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(11, System.Web.UI.WebControls.UnitType.Point));
             this.link_status.Width = new System.Web.UI.WebControls.Unit(22D, System.Web.UI.WebControls.UnitType.Pixel);
             this.link_status.Click += new System.EventHandler(this.link_status_Click);
-            return __ctrl;
+            return this.link_status;
         }
         
         /// <summary>
@@ -543,14 +489,12 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpLnkSts() {
-            System.Web.UI.UpdatePanel __ctrl;
             this.UpLnkSts = new System.Web.UI.UpdatePanel();
-            __ctrl = this.UpLnkSts;
             // The template runs when the panel instantiates its content. Until then, the
             // link_status field is not assigned.
             this.UpLnkSts.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control29));
             this.UpLnkSts.ID = "UpLnkSts";
-            return __ctrl;
+            return this.UpLnkSts;
         }
         
         /// <summary>
@@ -559,9 +503,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControllink_addtion() {
-            System.Web.UI.WebControls.LinkButton __ctrl;
             this.link_addtion = new System.Web.UI.WebControls.LinkButton();
-            __ctrl = this.link_addtion;
             this.link_addtion.TemplateControl = this;
             this.link_addtion.ApplyStyleSheetSkin(this);
             this.link_addtion.ID = "link_addtion";
@@ -570,7 +512,7 @@ namespace ASP {
             this.link_addtion.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(11, System.Web.UI.WebControls.UnitType.Point));
             this.link_addtion.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
             this.link_addtion.Click += new System.EventHandler(this.link_addtion_Click);
-            return __ctrl;
+            return this.link_addtion;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -587,12 +529,10 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpLnkAdd() {
-            System.Web.UI.UpdatePanel __ctrl;
             this.UpLnkAdd = new System.Web.UI.UpdatePanel();
-            __ctrl = this.UpLnkAdd;
             this.UpLnkAdd.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control30));
             this.UpLnkAdd.ID = "UpLnkAdd";
-            return __ctrl;
+            return this.UpLnkAdd;
         }
         
         /// <summary>
@@ -601,14 +541,12 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Image __BuildControlimgstudp() {
-            System.Web.UI.WebControls.Image __ctrl;
             this.imgstudp = new System.Web.UI.WebControls.Image();
-            __ctrl = this.imgstudp;
             this.imgstudp.ApplyStyleSheetSkin(this);
             this.imgstudp.ID = "imgstudp";
             ((System.Web.UI.IAttributeAccessor)(this.imgstudp)).SetAttribute("Style", @"width: 105px; height: 105px; position: absolute;
                                                         left: 15px; top: 4px;");
-            return __ctrl;
+            return this.imgstudp;
         }
         
         /// <summary>
@@ -616,15 +554,13 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.FileUpload __BuildControlfulstudp() {
-            System.Web.UI.WebControls.FileUpload __ctrl;
             this.fulstudp = new System.Web.UI.WebControls.FileUpload();
-            __ctrl = this.fulstudp;
             this.fulstudp.TemplateControl = this;
             this.fulstudp.ApplyStyleSheetSkin(this);
             this.fulstudp.ID = "fulstudp";
             ((System.Web.UI.IAttributeAccessor)(this.fulstudp)).SetAttribute("Style", @"position: absolute; left: 5px;
                                                                 top: 130px; background-color: #0CA6CA;");
-            return __ctrl;
+            return this.fulstudp;
         }
         
         /// <summary>
@@ -633,9 +569,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ImageButton __BuildControlBtnsaveStud() {
-            System.Web.UI.WebControls.ImageButton __ctrl;
             this.BtnsaveStud = new System.Web.UI.WebControls.ImageButton();
-            __ctrl = this.BtnsaveStud;
             this.BtnsaveStud.TemplateControl = this;
             this.BtnsaveStud.ApplyStyleSheetSkin(this);
             this.BtnsaveStud.ID = "BtnsaveStud";
@@ -643,7 +577,7 @@ namespace ASP {
             this.BtnsaveStud.ImageUrl = "~/LibImages/click.jpg";
             ((System.Web.UI.IAttributeAccessor)(this.BtnsaveStud)).SetAttribute("Style", "position: absolute; left: 175px; top: 130px;");
             this.BtnsaveStud.Click += new System.Web.UI.ImageClickEventHandler(this.BtnsaveStud_Click);
-            return __ctrl;
+            return this.BtnsaveStud;
         }
         
         /// <summary>
@@ -685,9 +619,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpdatePanel39() {
-            System.Web.UI.UpdatePanel __ctrl;
             this.UpdatePanel39 = new System.Web.UI.UpdatePanel();
-            __ctrl = this.UpdatePanel39;
             this.UpdatePanel39.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control31));
             this.UpdatePanel39.ID = "UpdatePanel39";
             // In conditional mode, this panel redraws only for its own triggers, its own child
@@ -697,7 +629,7 @@ namespace ASP {
             // Triggers are added while the panel is built, so they are in place before the page
             // registers postback controls.
             this.__BuildControl__control32(this.UpdatePanel39.Triggers);
-            return __ctrl;
+            return this.UpdatePanel39;
         }
         
         /// <summary>
@@ -706,17 +638,15 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.HyperLink __BuildControlHyperLink1() {
-            System.Web.UI.WebControls.HyperLink __ctrl;
             this.HyperLink1 = new System.Web.UI.WebControls.HyperLink();
-            __ctrl = this.HyperLink1;
             this.HyperLink1.ApplyStyleSheetSkin(this);
             this.HyperLink1.ID = "HyperLink1";
             this.HyperLink1.NavigateUrl = "https://catalog.loc.gov/";
             this.HyperLink1.Font.Name = "Book Antiqua";
             this.HyperLink1.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(11, System.Web.UI.WebControls.UnitType.Point));
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(this.HyperLink1));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("www.loc.gov"));
-            return __ctrl;
+            return this.HyperLink1;
         }
         
         /// <summary>
@@ -724,9 +654,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ImageButton __BuildControlbtn_Save() {
-            System.Web.UI.WebControls.ImageButton __ctrl;
             this.btn_Save = new System.Web.UI.WebControls.ImageButton();
-            __ctrl = this.btn_Save;
             this.btn_Save.TemplateControl = this;
             this.btn_Save.ApplyStyleSheetSkin(this);
             this.btn_Save.ID = "btn_Save";
@@ -737,14 +665,12 @@ namespace ASP {
             // cancelled by this return.
             this.btn_Save.OnClientClick = "return valid2()";
             this.btn_Save.Click += new System.Web.UI.ImageClickEventHandler(this.btn_Save_Click);
-            return __ctrl;
+            return this.btn_Save;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ImageButton __BuildControlbtn_Delete() {
-            System.Web.UI.WebControls.ImageButton __ctrl;
             this.btn_Delete = new System.Web.UI.WebControls.ImageButton();
-            __ctrl = this.btn_Delete;
             this.btn_Delete.TemplateControl = this;
             this.btn_Delete.ApplyStyleSheetSkin(this);
             this.btn_Delete.ID = "btn_Delete";
@@ -754,7 +680,7 @@ namespace ASP {
             // can be clicked.
             this.btn_Delete.Visible = false;
             this.btn_Delete.Click += new System.Web.UI.ImageClickEventHandler(this.btn_Delete_Click);
-            return __ctrl;
+            return this.btn_Delete;
         }
         
         /// <summary>
@@ -762,16 +688,14 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ImageButton __BuildControlbtn_Exit() {
-            System.Web.UI.WebControls.ImageButton __ctrl;
             this.btn_Exit = new System.Web.UI.WebControls.ImageButton();
-            __ctrl = this.btn_Exit;
             this.btn_Exit.TemplateControl = this;
             this.btn_Exit.ApplyStyleSheetSkin(this);
             this.btn_Exit.ID = "btn_Exit";
             this.btn_Exit.Font.Bold = true;
             this.btn_Exit.ImageUrl = "~/LibImages/save (2).jpg";
             this.btn_Exit.Click += new System.Web.UI.ImageClickEventHandler(this.btn_Exit_Click);
-            return __ctrl;
+            return this.btn_Exit;
         }
         
         /// <summary>
@@ -798,12 +722,10 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel __BuildControlUpdatePanelButtonEvents() {
-            System.Web.UI.UpdatePanel __ctrl;
             this.UpdatePanelButtonEvents = new System.Web.UI.UpdatePanel();
-            __ctrl = this.UpdatePanelButtonEvents;
             this.UpdatePanelButtonEvents.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control34));
             this.UpdatePanelButtonEvents.ID = "UpdatePanelButtonEvents";
-            return __ctrl;
+            return this.UpdatePanelButtonEvents;
         }
     }
 }
